@@ -11,7 +11,7 @@ namespace se.belnotor.prologbeans
 	/// </summary>
 	public class IllegalCharacterSetException:java.lang.Exception
 	{
-		public IllegalCharacterSetException(System.String str):base(str)
+		public IllegalCharacterSetException(System.String message):base(message)
 		{
 		}
 	}
