@@ -24,7 +24,7 @@ namespace javax.servlet.http
 		/// The value must be a binding listener, not an arbitrary object, unlike what getAttribute
 		/// returns.
 		/// </summary>
-		public virtual void  setAttribute(System.String sessionName, javax.servlet.http.HttpSessionBindingListener sessionListener)
+		public virtual void setAttribute(System.String name, javax.servlet.http.HttpSessionBindingListener sessionListener)
 		{
 			throw new java.lang.Error("HttpSession is not implemented in Prologbeans.NET");
 		}
