@@ -10,7 +10,7 @@ namespace javax.naming
 		/// <summary>
 		/// Every lookup throws java.lang.Error, whatever name is passed, including null.
 		/// </summary>
-		public virtual System.Object lookup(System.String lookupString)
+		public virtual System.Object lookup(System.String name)
 		{
 			throw new java.lang.Error("InitialContext is not implemented in Prologbeans.NET");
 		}
